@@ -6,8 +6,12 @@ using System.Reflection;
 
 namespace SymeVex.Shogo_M6
 {
+    [BepInPlugin("SymeVex.Shogo_M6", "Shogo_M6", "1.0.0")]
     public partial class Shogo_M6Plugin : BaseUnityPlugin
     {
+        private static string BasePath;
+        internal static new BepInEx.Logging.ManualLogSource Logger;
+
         static Shogo_M6Plugin()
         {
             // Resolved once, before any instance exists, so bundle lookups use the folder
