@@ -29,7 +29,7 @@ namespace SymeVex.Shogo_M6
         {
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.Shogo_M6");
            // Loads the "shogo m6" bundle from that folder.
-           OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, $"SymeVex.Shogo_M6", "", "", "shogo m6", "");
+           OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Shogo_M6", "", "", "shogo m6", "");
         }
     }
 }
