@@ -21,15 +21,15 @@ namespace SymeVex.Shogo_M6
 
         private void Awake()
         {
-            Logger = base.Logger;            
+            Logger = base.Logger;
             LoadAssets();
         }
 
         private void LoadAssets()
         {
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.Shogo_M6");
-           // Loads the "shogo m6" bundle from that folder.
-           OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Shogo_M6", "", "", "shogo m6", "");
+            // Loads the "shogo m6" bundle from that folder.
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Shogo_M6", "", "", "shogo m6", "");
         }
     }
 }
