@@ -39,7 +39,7 @@ namespace OtherLoader
 {
     public static class OtherLoader
     {
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast) =>
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast) =>
             System.Console.WriteLine($"{guid}: {System.IO.Path.Combine(folderPath, loadAny)}");
     }
 }
